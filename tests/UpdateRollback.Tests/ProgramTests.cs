@@ -26,7 +26,6 @@ namespace UpdateRollback.Tests
             Directory.CreateDirectory(folder);
             string lights = Path.Combine(folder, "Lights");
             File.Copy("/bin/sleep", lights);
-            Process.Start("chmod", "+x \"" + lights + "\"").WaitForExit();
 
             using (Process process = Process.Start(lights, "30"))
             {
