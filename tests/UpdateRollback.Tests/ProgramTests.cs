@@ -22,9 +22,7 @@ namespace UpdateRollback.Tests
         public void StartGuard_FindsRunningLightsAndNoADRS6()
         {
             // A copy of sleep saved as Lights counts as the running list-of-lights product.
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(folder);
-            string lights = Path.Combine(folder, "Lights");
+            string lights = Path.Combine(RestoreManagerTests.NewFolder(), "Lights");
             File.Copy("/bin/sleep", lights);
 
             using (Process process = Process.Start(lights, "30"))

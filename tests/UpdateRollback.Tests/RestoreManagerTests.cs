@@ -17,7 +17,7 @@ namespace UpdateRollback.Tests
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", NewFolder());
         }
 
-        private static string NewFolder()
+        internal static string NewFolder()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(path);
