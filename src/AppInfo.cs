@@ -20,10 +20,10 @@ namespace UpdateRollback
             string currentAreasRegistryValueName)
         {
             // Read once, here. A missing value gives an empty root path, not null.
-            string areaFileDirectoryRoot = Registry.GetValue(
+            string areaFileDirectoryRoot = (Registry.GetValue(
                 areaRootRegistryKey, 
                 areaRootRegistryValueName, 
-                "").ToString();
+                "") ?? "").ToString();
 
             m_AreaFileDirectoryRoot = areaFileDirectoryRoot;
             m_RegistryKey = currentAreasRegistryKey;

@@ -80,7 +80,7 @@ namespace UpdateRollback
         public static int GetCurrentDirectoryName(AppInfo appInfo)
         {
             // A missing or non-numeric value gives -1, which no digit-only folder name can equal.
-            object currRegValue = Registry.GetValue(appInfo.RegistryKey, appInfo.RegistryValueName, -1);
+            object currRegValue = Registry.GetValue(appInfo.RegistryKey, appInfo.RegistryValueName, -1) ?? -1;
 
             int currDirectory = -1;
             if (int.TryParse(currRegValue.ToString(), out currDirectory))
