@@ -20,12 +20,10 @@ namespace UpdateRollback
             string currentAreasRegistryValueName)
         {
             // Read once, here. A missing value gives an empty root path, not null.
-            string areaFileDirectoryRoot = (Registry.GetValue(
+            m_AreaFileDirectoryRoot = (Registry.GetValue(
                 areaRootRegistryKey, 
                 areaRootRegistryValueName, 
                 "") ?? "").ToString();
-
-            m_AreaFileDirectoryRoot = areaFileDirectoryRoot;
             m_RegistryKey = currentAreasRegistryKey;
             m_RegistryValueName = currentAreasRegistryValueName;
         }
