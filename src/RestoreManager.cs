@@ -15,37 +15,27 @@ namespace UpdateRollback
     {
         public static void RestoreADLL()
         {
-            ListOfLightsAppInfo appInfo = new ListOfLightsAppInfo();
-
-            RestoreApp(appInfo);
+            RestoreApp(new ListOfLightsAppInfo());
         }
 
         public static void RestoreADRS2()
         {
-            RadioSignals2AppInfo appInfo = new RadioSignals2AppInfo();
-
-            RestoreApp(appInfo);
+            RestoreApp(new RadioSignals2AppInfo());
         }
 
         public static void RestoreADRS1345()
         {
-            RadioSignals1345AppInfo appInfo = new RadioSignals1345AppInfo();
-
-            RestoreApp(appInfo);
+            RestoreApp(new RadioSignals1345AppInfo());
         }
 
         public static void RestoreADRS6()
         {
-            RadioSignals6AppInfo appInfo = new RadioSignals6AppInfo();
-
-            RestoreApp(appInfo);
+            RestoreApp(new RadioSignals6AppInfo());
         }
 
         public static void RestoreTT()
         {
-            TotalTideAppInfo appInfo = new TotalTideAppInfo();
-
-            RestoreApp(appInfo);
+            RestoreApp(new TotalTideAppInfo());
         }
 
         /// <summary>
