@@ -51,7 +51,7 @@ namespace UpdateRollback
 
             // The delete comes before the registry write. If it throws, the registry still names
             // the newest folder.
-            System.IO.Directory.Delete(
+            Directory.Delete(
                 Path.Combine(appInfo.AreaFileDirectoryRoot, currentDirectory.ToString()),
                 true);
 
@@ -84,7 +84,7 @@ namespace UpdateRollback
             var integerDirectoryNames = GetSortedListOfValidDirectoryNames(
                     appInfo.AreaFileDirectoryRoot);
 
-            // Latest is always at index GetCount(directories) - 1
+            // Latest is always at index Count - 1
             return integerDirectoryNames[integerDirectoryNames.Count - 1];
         }
 
@@ -99,7 +99,7 @@ namespace UpdateRollback
             var integerDirectoryNames = GetSortedListOfValidDirectoryNames(
                     appInfo.AreaFileDirectoryRoot);
 
-            // Previous is always at index GetCount(directories) - 2
+            // Previous is always at index Count - 2
             return integerDirectoryNames[integerDirectoryNames.Count - 2];
         }
 
